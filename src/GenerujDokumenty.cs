@@ -1,0 +1,68 @@
+using ZaldaLor.Properties;
+using ZaldaLor.WebReferenceSLA;
+using System;
+using System.Runtime.CompilerServices;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+using CDNBase;
+using CDNHeal;
+using CDNKPRR;
+using CDNPlcfg;
+using CDNRVAT;
+using CDNSlow;
+using CDNSrtb;
+using CDNWypb;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+#pragma warning disable
+
+namespace ZaldaLor
+{
+    internal sealed partial class GenerujDokumenty
+    {
+        /// <summary>
+        /// Deletes one KPiR ledger entry by id. Returns the Return_OK text on success, the login
+        /// reply when login fails, or a Return_Blad message when the session has expired or the
+        /// delete throws.
+        /// </summary>
+        public static string usun_zapis_KPiR(int _KPR_KPRID, string _Funkcja_Wolajaca, object _form, string _KEY)
+        {
+            string result;
+            if (Module1.Czy_Sessja_Aktywna(_KEY))
+            {
+                string str = Logowanie_Do_Optimy(_Funkcja_Wolajaca, RuntimeHelpers.GetObjectValue(_form), _KEY);
+                // Any login reply other than _Odp_OK is passed back to the caller as the result.
+                if (Operators.CompareString(str, Module1._Odp_OK, false) == 0)
+                {
+                    try
+                    {
+                        ZapisyKPR zapisyKPR = (ZapisyKPR)Sesja.CreateObject("CDN.ZapisyKPR", Type.Missing);
+                        ((IAdoCollection)zapisyKPR).Delete("KPR_KPRID=" + Conversions.ToString(_KPR_KPRID));
+                        (Sesja).Save();
+                        // Log out only after Save, so the delete is kept before the session
+                        // closes.
+                        Wylogowanie_Z_Optimy(RuntimeHelpers.GetObjectValue(_form));
+                        result = Module1.Return_OK();
+                    }
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        Exception ex2 = ex;
+                        // Log out on failure too, so an error never leaves the login open.
+                        Wylogowanie_Z_Optimy(RuntimeHelpers.GetObjectValue(_form));
+                        result = Module1.Return_Blad(ex2.Message);
+                        ProjectData.ClearProjectError();
+                    }
+                }
+                else
+                    result = str;
+            }
+            else
+                result = Module1.Return_Blad("Sesja wygas\u0142a.");
+
+            return result;
+        }
+    }
+}
