@@ -1,18 +1,10 @@
-using ZaldaLor.Properties;
-using ZaldaLor.WebReferenceSLA;
 using System;
 using System.Runtime.CompilerServices;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using CDNBase;
-using CDNHeal;
 using CDNKPRR;
-using CDNPlcfg;
-using CDNRVAT;
-using CDNSlow;
-using CDNSrtb;
-using CDNWypb;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
