@@ -11,7 +11,7 @@ namespace CDNBase
     public class AdoSession
     {
         private readonly string plik;
-        private readonly DataSet baza = new DataSet();
+        private readonly DataSet dane = new DataSet();
 
         /// <summary>
         /// Logs in to the company database on the server; throws when its file is missing.
@@ -21,19 +21,19 @@ namespace CDNBase
             plik = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, serwer, baza + ".xml");
             if (!File.Exists(plik))
                 throw new FileNotFoundException("Brak pliku bazy firmy: " + plik, plik);
-            this.baza.ReadXml(plik);
+            dane.ReadXml(plik);
         }
 
         public object CreateObject(string progId, object param)
         {
             if (progId != "CDN.ZapisyKPR")
                 throw new ArgumentException("Nieznany ProgId: " + progId);
-            return new CDNKPRR.ZapisyKPR(baza.Tables["ZapisyKPR"]);
+            return new CDNKPRR.ZapisyKPR(dane.Tables["ZapisyKPR"]);
         }
 
         public void Save()
         {
-            baza.WriteXml(plik);
+            dane.WriteXml(plik);
         }
     }
 
