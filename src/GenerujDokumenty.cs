@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
@@ -24,7 +23,7 @@ namespace ZaldaLor
             string result;
             if (Module1.Czy_Sessja_Aktywna(_KEY))
             {
-                string str = Logowanie_Do_Optimy(_Funkcja_Wolajaca, RuntimeHelpers.GetObjectValue(_form), _KEY);
+                string str = Logowanie_Do_Optimy(_Funkcja_Wolajaca, _form, _KEY);
                 // Any login reply other than _Odp_OK is passed back to the caller as the result.
                 if (Operators.CompareString(str, Module1._Odp_OK, false) == 0)
                 {
@@ -35,7 +34,7 @@ namespace ZaldaLor
                         (Sesja).Save();
                         // Log out only after Save, so the delete is kept before the session
                         // closes.
-                        Wylogowanie_Z_Optimy(RuntimeHelpers.GetObjectValue(_form));
+                        Wylogowanie_Z_Optimy(_form);
                         result = Module1.Return_OK();
                     }
                     catch (Exception ex)
@@ -43,7 +42,7 @@ namespace ZaldaLor
                         ProjectData.SetProjectError(ex);
                         Exception ex2 = ex;
                         // Log out on failure too, so an error never leaves the login open.
-                        Wylogowanie_Z_Optimy(RuntimeHelpers.GetObjectValue(_form));
+                        Wylogowanie_Z_Optimy(_form);
                         result = Module1.Return_Blad(ex2.Message);
                         ProjectData.ClearProjectError();
                     }
