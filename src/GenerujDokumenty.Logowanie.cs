@@ -1,6 +1,5 @@
 using System;
 using CDNBase;
-using Microsoft.VisualBasic.CompilerServices;
 
 #pragma warning disable
 
@@ -25,10 +24,7 @@ namespace ZaldaLor
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                result = Module1.Return_Blad(_Funkcja_Wolajaca + ": " + ex2.Message);
-                ProjectData.ClearProjectError();
+                result = Module1.Return_Blad(_Funkcja_Wolajaca + ": " + ex.Message);
             }
             return result;
         }

@@ -39,12 +39,9 @@ namespace ZaldaLor
                     }
                     catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(ex);
-                        Exception ex2 = ex;
                         // Log out on failure too, so an error never leaves the login open.
                         Wylogowanie_Z_Optimy(_form);
-                        result = Module1.Return_Blad(ex2.Message);
-                        ProjectData.ClearProjectError();
+                        result = Module1.Return_Blad(ex.Message);
                     }
                 }
                 else
