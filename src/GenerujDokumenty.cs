@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using CDNBase;
 using CDNKPRR;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 #pragma warning disable
 
@@ -25,13 +24,13 @@ namespace ZaldaLor
             {
                 string str = Logowanie_Do_Optimy(_Funkcja_Wolajaca, _form, _KEY);
                 // Any login reply other than _Odp_OK is passed back to the caller as the result.
-                if (Operators.CompareString(str, Module1._Odp_OK, false) == 0)
+                if (str == Module1._Odp_OK)
                 {
                     try
                     {
                         ZapisyKPR zapisyKPR = (ZapisyKPR)Sesja.CreateObject("CDN.ZapisyKPR", Type.Missing);
-                        ((IAdoCollection)zapisyKPR).Delete("KPR_KPRID=" + Conversions.ToString(_KPR_KPRID));
-                        (Sesja).Save();
+                        ((IAdoCollection)zapisyKPR).Delete("KPR_KPRID=" + _KPR_KPRID);
+                        Sesja.Save();
                         // Log out only after Save, so the delete is kept before the session
                         // closes.
                         Wylogowanie_Z_Optimy(_form);
