@@ -22,9 +22,9 @@ namespace ZaldaLor
             string result;
             if (Module1.Czy_Sessja_Aktywna(_KEY))
             {
-                string str = Logowanie_Do_Optimy(_Funkcja_Wolajaca, _form, _KEY);
+                string odpLogowania = Logowanie_Do_Optimy(_Funkcja_Wolajaca, _form, _KEY);
                 // Any login reply other than _Odp_OK is passed back to the caller as the result.
-                if (str == Module1._Odp_OK)
+                if (odpLogowania == Module1._Odp_OK)
                 {
                     try
                     {
@@ -44,7 +44,7 @@ namespace ZaldaLor
                     }
                 }
                 else
-                    result = str;
+                    result = odpLogowania;
             }
             else
                 result = Module1.Return_Blad("Sesja wygas\u0142a.");
